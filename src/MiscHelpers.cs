@@ -2,8 +2,6 @@ using System;
 using System.Text;
 using System.Resources;
 using Engine.EntitySystem;
-using Engine.FileSystem;
-using Engine.Utils;
 using Engine;
 
 internal class MiscHelpers

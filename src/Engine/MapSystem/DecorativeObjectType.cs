@@ -1,0 +1,9 @@
+namespace Engine.MapSystem
+{
+	/// <summary>
+	/// Describes the type of a decorative object.
+	/// </summary>
+	public class DecorativeObjectType
+	{
+	}
+}
