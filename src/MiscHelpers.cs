@@ -1,9 +1,3 @@
-using System;
-using System.Text;
-using System.Resources;
-using Engine.EntitySystem;
-using Engine;
-
 internal class MiscHelpers
 {
 	internal static void SetEnabled( bool enabled )
